@@ -5,12 +5,12 @@ public class TopPaperAction : MonoBehaviour {
 	private tk2dSprite paperSprite;
 	private Transform myTransform;
 	private Vector3 targetPos = Vector3.zero ;
-	private Vector3 currPos = Vector3.zero ;
+	private Vector3 initPos = Vector3.zero ;
 	private bool isTopPaperOn = true;
 	void Awake () {
 		myTransform = gameObject.GetComponent<Transform>();
 		// InitPosPaper restores this start position after each vanish.
-		currPos = myTransform.position;
+		initPos = myTransform.position;
 		// Chosen once from the start position, so every vanish in this object's life flies to the
 		// same spot.
 		targetPos = this.RandomPos();
@@ -75,7 +75,7 @@ public class TopPaperAction : MonoBehaviour {
 	}
 	
 	public void InitPosPaper() {
-		myTransform.position = currPos;
+		myTransform.position = initPos;
 
 			
 	}
